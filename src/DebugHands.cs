@@ -1,0 +1,7 @@
+/// <summary>
+/// Values are implicit ints from zero, so reordering members changes stored selections.
+/// </summary>
+public enum DebugHands {
+    NormalHandDeal,
+    CommaDelimitedHand
+}
